@@ -1,0 +1,63 @@
+namespace MonsterEditor
+{
+    using System;
+    using System.Security.AccessControl;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Entry point that allows one running copy per named mutex.
+    /// </summary>
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            Mutex theSingleton = null;
+            bool flag = false;
+            bool createdNew = false;
+            try
+            {
+                // Opening succeeds only when another process already holds a mutex with this name.
+                // In that case flag stays false and no window is started.
+                theSingleton = Mutex.OpenExisting("Nwx_MU_MonsterEditor_Identifier");
+            }
+            catch (WaitHandleCannotBeOpenedException)
+            {
+                flag = true;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // The mutex exists but this user may not open it, so this copy quits without
+                // showing anything.
+                return;
+            }
+            if (flag)
+            {
+                string identity = Environment.UserDomainName + @"\" + Environment.UserName;
+                MutexSecurity mutexSecurity = new MutexSecurity();
+                MutexAccessRule rule = new MutexAccessRule(identity, MutexRights.Modify | MutexRights.Synchronize, AccessControlType.Deny);
+                mutexSecurity.AddAccessRule(rule);
+                rule = new MutexAccessRule(identity, MutexRights.ReadPermissions | MutexRights.ChangePermissions, AccessControlType.Allow);
+                mutexSecurity.AddAccessRule(rule);
+                // initiallyOwned is true, so this thread owns the mutex while the form runs.
+                // createdNew is false when another process created the mutex between the failed
+                // open and this call.
+                theSingleton = new Mutex(true, "Nwx_MU_MonsterEditor_Identifier", out createdNew, mutexSecurity);
+                if (createdNew)
+                {
+                    // These two calls must come before the first window is created.
+                    Application.EnableVisualStyles();
+                    Application.SetCompatibleTextRenderingDefault(false);
+                    Application.Run(new bor_FMain());
+                }
+                else
+                {
+                    return;
+                }
+            }
+            // Runs after Application.Run returns, when the main form has closed.
+            theSingleton.ReleaseMutex();
+        }
+    }
+}
