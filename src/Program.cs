@@ -37,9 +37,14 @@ namespace MonsterEditor
                 string identity = Environment.UserDomainName + @"\" + Environment.UserName;
                 MutexSecurity mutexSecurity = new MutexSecurity();
                 MutexAccessRule rule = new MutexAccessRule(identity, MutexRights.Modify | MutexRights.Synchronize, AccessControlType.Deny);
-                mutexSecurity.AddAccessRule(rule);
-                rule = new MutexAccessRule(identity, MutexRights.ReadPermissions | MutexRights.ChangePermissions, AccessControlType.Allow);
-                mutexSecurity.AddAccessRule(rule);
+                try
+                {
+                    mutexSecurity.AddAccessRule(rule);
+                    rule = new MutexAccessRule(identity, MutexRights.ReadPermissions | MutexRights.ChangePermissions, AccessControlType.Allow);
+                    mutexSecurity.AddAccessRule(rule);
+                }
+                // Mono cannot map the account to a SID; there the mutex is made without these rules.
+                catch (System.Security.Principal.IdentityNotMappedException) { mutexSecurity = new MutexSecurity(); }
                 // initiallyOwned is true, so this thread owns the mutex while the form runs.
                 // createdNew is false when another process created the mutex between the failed
                 // open and this call.

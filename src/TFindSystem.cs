@@ -1,4 +1,4 @@
-using bor_FMain;
+using static MonsterEditor.bor_FMain;
 using System.Collections.Generic;
 namespace MonsterEditor
 {

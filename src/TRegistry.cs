@@ -11,6 +11,14 @@ namespace MonsterEditor
     public static class TRegistry
     {
         /// <summary>
+        /// The hive numbers taken by the _HKEY arguments.
+        /// </summary>
+        public static class HKEY
+        {
+            public const int CURRENT_USER = 0;
+        }
+
+        /// <summary>
         /// _HKEY 0 selects the current user hive and 1 the local machine hive. Any other number
         /// leaves key null, so the read throws inside the try and the method returns false. The
         /// subkey is opened for writing and created if absent, so a plain read can still create an
