@@ -370,12 +370,11 @@ namespace MonsterEditor
                 bor_ReplaceListAdd(cb_r_replace_list.Text);
             }
 
-            // Combo index 0 ("All") and combo index 1 (first field) both map to field 0, so
-            // Replace on "All" checks only field 0. Example: "Name" at combo 3 becomes field 2.
-            int _Type = (cb_r_type.SelectedIndex == 0) ? cb_r_type.SelectedIndex : (cb_r_type.SelectedIndex) - 1;
-            // Row 0 is always passed, so the check and the write only touch the first row of the
-            // grid.
-            _ResultCheck = bor_Replace(cb_r_mwwo.Checked, cb_r_mc.Checked, 0, _Type, cb_r_list.Text, cb_r_replace_list.Text);
+            // The grid's current cell, the one Find Next selected, is checked and replaced. With
+            // "All" its own column gives the field; otherwise "Name" at combo 3 becomes field 2.
+            DataGridViewCell _Cell = _MainForm.dgv_main.CurrentCell;
+            int _Type = (cb_r_type.SelectedIndex == 0) ? ((_Cell != null) ? _Cell.ColumnIndex - 1 : -1) : (cb_r_type.SelectedIndex) - 1;
+            _ResultCheck = (_Cell != null) && bor_Replace(cb_r_mwwo.Checked, cb_r_mc.Checked, _Cell.RowIndex, _Type, cb_r_list.Text, cb_r_replace_list.Text);
 
             // When nothing was replaced (no match, or the value failed its check), the next match
             // is selected instead.
