@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 using static MonsterEditor.bor_FMain;
 
@@ -8,20 +10,127 @@ namespace MonsterEditor.Tests
 {
     public class TFindSystemTests
     {
-        [Fact]
-        public void FindNextFindsNameInOneColumn()
+        /// <summary>Rows whose Index is their number, Name the given name and other fields "0".</summary>
+        private static List<BoR_FileInfo> Rows(params string[] names)
         {
             var list = new List<BoR_FileInfo>();
-            foreach (string name in new[] { "Bull", "Orc", "Goblin" })
+            for (int i = 0; i < names.Length; i++)
             {
                 var row = new BoR_FileInfo();
-                for (int k = 0; k < 28; k++) row[k] = (k == 2) ? name : "1";
+                for (int k = 0; k < 28; k++) row[k] = (k == 2) ? names[i] : (k == 0) ? i.ToString() : "0";
                 list.Add(row);
             }
             TFindSystem.Find_NullValues();
-            int column = 2, rowIndex = 0;
-            Assert.Equal(3, TFindSystem.Find_Next(list, false, false, false, ref column, ref rowIndex, "orc"));
-            Assert.Equal(1, rowIndex);
+            return list;
+        }
+
+        private static int[] Next(List<BoR_FileInfo> list, bool all, int column, string text, bool previous = false)
+        {
+            int row = 0;
+            int result = previous ? TFindSystem.Find_Previous(list, all, false, false, ref column, ref row, text)
+                                  : TFindSystem.Find_Next(list, all, false, false, ref column, ref row, text);
+            return new[] { result, row, column };
+        }
+
+        [Fact]
+        public void FindNextAndPreviousWrapInOneColumn()
+        {
+            var list = Rows("Orc", "Bull", "Orc", "Elf");
+            // The stored row moves on before the scan, so the first search starts below row 0.
+            Assert.Equal(new[] { 3, 2, 2 }, Next(list, false, 2, "orc"));
+            Assert.Equal(new[] { 3, 0, 2 }, Next(list, false, 2, "orc"));
+            Assert.Equal(new[] { 3, 2, 2 }, Next(list, false, 2, "orc"));
+            Assert.Equal(new[] { 3, 0, 2 }, Next(list, false, 2, "orc", true));
+            Assert.Equal(new[] { 3, 2, 2 }, Next(list, false, 2, "orc", true));
+            Assert.Equal(2, Next(list, false, 2, "goblin")[0]);
+        }
+
+        [Fact]
+        public void FindNextAndPreviousWrapInAllColumns()
+        {
+            var list = Rows("Bull", "Elf");
+            list[1][0] = "7";
+            list[0][4] = "7";
+            Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7"));
+            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7"));
+            Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7"));
+            TFindSystem.Find_NullValues();
+            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
+            Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7", true));
+            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
+        }
+
+        [Fact]
+        public void WholeWordAndCaseOptionsDecideWhatMatches()
+        {
+            var list = Rows("Orc Archer", "orc");
+            Assert.Equal(1, TFindSystem.Find_Count(list, false, true, false, 2, "ORC"));
+            Assert.Equal(2, TFindSystem.Find_Count(list, false, false, false, 2, "ORC"));
+            Assert.Equal(0, TFindSystem.Find_Count(list, false, true, true, 2, "Orc"));
+            Assert.Equal(1, TFindSystem.Find_Count(list, false, false, true, 2, "Orc"));
+            int row = 0, column = 2;
+            Assert.Equal(3, TFindSystem.Find_Next(list, false, true, true, ref column, ref row, "orc"));
+            Assert.Equal(1, row);
+        }
+
+        [Fact]
+        public void CountAndReplaceAllCoverEveryColumnFromTheGivenOne()
+        {
+            var list = Rows("Orc", "Orc Archer", "Elf");
+            Assert.Equal(1 + 3 * 26, TFindSystem.Find_Count(list, true, true, false, 0, "0"));
+            Assert.Equal(3 * 25, TFindSystem.Find_Count(list, true, true, false, 3, "0"));
+            // The whole cell is replaced, not only the matched part.
+            Assert.Equal(2, TFindSystem.Replace_All(ref list, false, false, false, 2, "orc", "Ogre"));
+            Assert.Equal(new[] { "Ogre", "Ogre", "Elf" }, list.Select(r => r[2]));
+        }
+    }
+
+    public class FindJobTests : MainFormTest
+    {
+        private void PressEnter(ToolStripComboBox box)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(box.ComboBox, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        [Fact]
+        public void EnterInToolbarFindBoxSelectsTheNextMatch()
+        {
+            OpenSample();
+            Main.tsb_find_type.SelectedIndex = 3;
+            Main.tsb_find_list.Text = "Orc";
+            PressEnter(Main.tsb_find_list);
+            Assert.Equal(new[] { 2, 3 }, new[] { Main.dgv_main.CurrentCell.RowIndex, Main.dgv_main.CurrentCell.ColumnIndex });
+            PressEnter(Main.tsb_find_list);
+            Assert.Equal(new[] { 3, 3 }, new[] { Main.dgv_main.CurrentCell.RowIndex, Main.dgv_main.CurrentCell.ColumnIndex });
+            Assert.Equal(3, TSettings.Find.FindTypeSelectIndex);
+        }
+
+        [Fact]
+        public void ReplaceChangesTheSelectedMatchThenGoesOnToTheNext()
+        {
+            OpenSample();
+            Main.TSM.Items[8].PerformClick();
+            Assert.False(Main.TSM.Items[8].Enabled);
+            var find = (bor_FFind)Main.OwnedForms.Single();
+            find.tb_search.SelectedIndex = 1;
+            find.cb_r_type.SelectedIndex = 3;
+            find.cb_r_list.Text = "Orc";
+            find.Controls.Find("cb_r_replace_list", true)[0].Text = "Ogre";
+            var replace = (Button)find.Controls.Find("b_r_replace", true)[0];
+
+            replace.PerformClick();
+            Assert.Equal(2, Main.dgv_main.CurrentCell.RowIndex);
+            Assert.Equal("Orc", Main.FileList[2][2]);
+            replace.PerformClick();
+            Assert.Equal("Ogre", Main.FileList[2][2]);
+            Assert.True(TSettings.VarSettings.bor_Main_SaveChange);
+            replace.PerformClick();
+            Assert.Equal(3, Main.dgv_main.CurrentCell.RowIndex);
+            Assert.Equal("Orc Archer", Main.FileList[3][2]);
+
+            find.Close();
+            Assert.True(Main.TSM.Items[8].Enabled);
         }
     }
 }
