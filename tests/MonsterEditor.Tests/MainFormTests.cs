@@ -47,6 +47,12 @@ namespace MonsterEditor.Tests
             return path;
         }
 
+        protected static void PressKey(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
         public virtual void Dispose()
         {
             TSettings.VarSettings.bor_Main_SaveChange = false;

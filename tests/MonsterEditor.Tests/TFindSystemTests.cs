@@ -87,21 +87,15 @@ namespace MonsterEditor.Tests
 
     public class FindJobTests : MainFormTest
     {
-        private void PressEnter(ToolStripComboBox box)
-        {
-            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(box.ComboBox, new object[] { new KeyEventArgs(Keys.Enter) });
-        }
-
         [Fact]
         public void EnterInToolbarFindBoxSelectsTheNextMatch()
         {
             OpenSample();
             Main.tsb_find_type.SelectedIndex = 3;
             Main.tsb_find_list.Text = "Orc";
-            PressEnter(Main.tsb_find_list);
+            PressKey(Main.tsb_find_list.ComboBox, Keys.Enter);
             Assert.Equal(new[] { 2, 3 }, new[] { Main.dgv_main.CurrentCell.RowIndex, Main.dgv_main.CurrentCell.ColumnIndex });
-            PressEnter(Main.tsb_find_list);
+            PressKey(Main.tsb_find_list.ComboBox, Keys.Enter);
             Assert.Equal(new[] { 3, 3 }, new[] { Main.dgv_main.CurrentCell.RowIndex, Main.dgv_main.CurrentCell.ColumnIndex });
             Assert.Equal(3, TSettings.Find.FindTypeSelectIndex);
         }
