@@ -208,7 +208,6 @@ namespace MonsterEditor
             this.dgv_main.Name = "dgv_main";
             this.dgv_main.Size = new System.Drawing.Size(884, 426);
             this.dgv_main.TabIndex = 1;
-            this.dgv_main.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgv_main_CellValidating);
             this.dgv_main.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_main_CellValueChanged);
             // 
             // dgv_c_comment

@@ -491,35 +491,29 @@ namespace MonsterEditor
         #region Grid
 
         /// <summary>
-        /// A typed value that fails the check is refused with its message and the cell keeps its
-        /// old value; values written by code are not checked here.
-        /// </summary>
-        private void dgv_main_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            string _Value = Convert.ToString(e.FormattedValue);
-
-            if (e.ColumnIndex > 0 && dgv_main.IsCurrentCellInEditMode && _Value != Convert.ToString(dgv_main[e.ColumnIndex, e.RowIndex].Value) && bor_CheckValue(e.ColumnIndex - 1, _Value) == false)
-            {
-                SMB(0, 0, 3, ((e.ColumnIndex == 3) ? TMessages._InvalidText : TMessages._InvalidNumber).Replace("%Value%", _Value).Replace("%Column%", dgv_main.Columns[e.ColumnIndex].HeaderText));
-                dgv_main.CancelEdit();
-            }
-        }
-
-        /// <summary>
         /// Every value that reaches a cell, typed or written by the find dialog, goes into FileList
-        /// at the same row and marks an unsaved change.
+        /// at the same row and marks an unsaved change; a typed value that fails the check is
+        /// refused with its message and the cell gets its old value back.
         /// </summary>
         private void dgv_main_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex > 0 && e.RowIndex >= 0 && e.RowIndex < FileList.Count)
+            if (e.ColumnIndex < 1 || e.RowIndex < 0 || e.RowIndex >= FileList.Count)
             {
-                string _Value = Convert.ToString(dgv_main[e.ColumnIndex, e.RowIndex].Value);
-                if (FileList[e.RowIndex][e.ColumnIndex - 1] != _Value)
-                {
-                    FileList[e.RowIndex][e.ColumnIndex - 1] = _Value;
-                    TSettings.VarSettings.bor_Main_SaveChange = true;
-                }
+                return;
             }
+            string _Value = Convert.ToString(dgv_main[e.ColumnIndex, e.RowIndex].Value);
+            if (FileList[e.RowIndex][e.ColumnIndex - 1] == _Value)
+            {
+                return;
+            }
+            if (dgv_main.IsCurrentCellInEditMode && bor_CheckValue(e.ColumnIndex - 1, _Value) == false)
+            {
+                SMB(0, 0, 3, ((e.ColumnIndex == 3) ? TMessages._InvalidText : TMessages._InvalidNumber).Replace("%Value%", _Value).Replace("%Column%", dgv_main.Columns[e.ColumnIndex].HeaderText));
+                dgv_main[e.ColumnIndex, e.RowIndex].Value = FileList[e.RowIndex][e.ColumnIndex - 1];
+                return;
+            }
+            FileList[e.RowIndex][e.ColumnIndex - 1] = _Value;
+            TSettings.VarSettings.bor_Main_SaveChange = true;
         }
 
         #endregion
