@@ -316,6 +316,7 @@ namespace MonsterEditor
 
             dgv_main.Rows.Clear();
             FileList.Clear();
+            TFindSystem.Find_NullValues();
             TSettings.VarSettings.bor_FileName = string.Empty;
             TSettings.VarSettings.bor_IsFileLoadSuccess = false;
             TSettings.VarSettings.bor_Main_SaveChange = false;
