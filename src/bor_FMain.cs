@@ -548,8 +548,11 @@ namespace MonsterEditor
         /// </summary>
         private void bor_ShowFromTray()
         {
+            // Showing the still minimized window raises Resize, which must not hide it again.
+            Resize -= bor_FMain_Resize;
             Show();
             WindowState = TSettings.General.MainWindowState;
+            Resize += bor_FMain_Resize;
             Activate();
             n_ico.Visible = TSettings.Tray.always_Show_Tray_Icon;
         }
