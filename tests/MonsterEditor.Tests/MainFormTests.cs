@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 using static MonsterEditor.bor_FMain;
 
@@ -17,11 +19,20 @@ namespace MonsterEditor.Tests
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "me_" + Guid.NewGuid().ToString("N"));
         protected bor_FMain Main;
 
+        protected const string Key = @"Software\Contoso\MUMonsterEditor";
+        private readonly Dictionary<string, object> savedSettings = new Dictionary<string, object>();
+
+        /// <summary>The user's saved settings are put aside, so that every test starts from none.</summary>
         protected MainFormTest()
         {
             TSettings.General.ExitMessage = false;
             TSettings.General.CloseMessage = false;
             Directory.CreateDirectory(Dir);
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(Key))
+            {
+                foreach (string name in (key == null) ? new string[0] : key.GetValueNames()) savedSettings[name] = key.GetValue(name);
+            }
+            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
         }
 
         /// <summary>A line of 28 values, tab separated, the Name quoted, field 4 the HP.</summary>
@@ -63,6 +74,12 @@ namespace MonsterEditor.Tests
             TSettings.General.CloseMessage = true;
             foreach (string file in Directory.GetFiles(Dir)) File.SetAttributes(file, FileAttributes.Normal);
             Directory.Delete(Dir, true);
+            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
+            if (savedSettings.Count == 0) return;
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key))
+            {
+                foreach (var pair in savedSettings) key.SetValue(pair.Key, pair.Value);
+            }
         }
     }
 
@@ -89,7 +106,7 @@ namespace MonsterEditor.Tests
         [Fact]
         public void ReadFileGivesTheFirstBadLineAndLoadsNothing()
         {
-            var list = new System.Collections.Generic.List<BoR_FileInfo>();
+            var list = new List<BoR_FileInfo>();
             Assert.Equal(3, bor_ReadFile(WriteFile(Header, Line(0, "Bull"), Line(1, "Orc", "-5"), Line(2, "Elf")), list));
             Assert.Empty(list);
             Assert.Equal(2, bor_ReadFile(WriteFile(Line(0, "Bull"), Line(1, "Orc") + "\t0"), list));
@@ -145,7 +162,7 @@ namespace MonsterEditor.Tests
             Assert.False(TSettings.VarSettings.bor_Main_SaveChange);
 
             // Saved and opened again, the file shows the same rows.
-            var list = new System.Collections.Generic.List<BoR_FileInfo>();
+            var list = new List<BoR_FileInfo>();
             Assert.Equal(0, bor_ReadFile(path, list));
             Assert.Equal(Main.FileList.SelectMany(r => Enumerable.Range(0, 28).Select(k => r[k])), list.SelectMany(r => Enumerable.Range(0, 28).Select(k => r[k])));
         }

@@ -7,19 +7,11 @@ namespace MonsterEditor.Tests
 {
     public class SettingsJobTests : MainFormTest
     {
-        private const string Key = @"Software\Contoso\MUMonsterEditor";
-
-        public SettingsJobTests()
-        {
-            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
-        }
-
         public override void Dispose()
         {
             TSettings.Tray.minimize_To_Tray = false;
             TSettings.Tray.always_Show_Tray_Icon = false;
             base.Dispose();
-            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
         }
 
         private static void Save(string name, int value)
