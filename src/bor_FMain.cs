@@ -108,7 +108,7 @@ namespace MonsterEditor
         /// <summary>
         /// Writes a status text on a new line of the log box behind the date and time.
         /// </summary>
-        public void bor_Log(string _Text)
+        private void bor_Log(string _Text)
         {
             tb_log.AppendText(Environment.NewLine + TDateTime.GetDate() + " " + TDateTime.GetTime() + " " + _Text);
         }
