@@ -151,7 +151,7 @@ namespace MonsterEditor
                     {
                         // Limiting the second pass to rows before n keeps the wrap from scanning
                         // the same rows twice.
-                        max = n; n = 0;
+                        max = (n < max) ? n : max; n = 0;
                         result++;
                     }
                 }
@@ -285,7 +285,7 @@ namespace MonsterEditor
                         // The backward wrap scans from the last row down to n+1, which skips the
                         // rows pass one already checked. For example, with 10 rows and n = 3, pass
                         // one scans 3 to 0 and pass two scans 9 to 4.
-                        min = n; n = FileList.Count - 1;
+                        min = (n > min) ? n : min; n = FileList.Count - 1;
                         result++;
                     }
                 }

@@ -46,6 +46,16 @@ namespace MonsterEditor.Tests
         }
 
         [Fact]
+        public void OneColumnSearchOfAnEmptyListIsAMiss()
+        {
+            var list = Rows();
+            Assert.Equal(2, Next(list, false, 2, "orc")[0]);
+            Assert.Equal(2, Next(list, false, 2, "orc")[0]);
+            Assert.Equal(2, Next(list, false, 2, "orc", true)[0]);
+            Assert.Equal(2, Next(list, false, 2, "orc", true)[0]);
+        }
+
+        [Fact]
         public void FindNextAndPreviousWrapInAllColumns()
         {
             var list = Rows("Bull", "Elf");
