@@ -595,6 +595,11 @@ namespace MonsterEditor
                 e.Cancel = true;
                 TSettings.General.Close = false;
             }
+            else
+            {
+                // A tray icon still shown when the window closes keeps the process running.
+                n_ico.Visible = false;
+            }
         }
 
         #endregion

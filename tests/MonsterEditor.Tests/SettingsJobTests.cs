@@ -11,6 +11,7 @@ namespace MonsterEditor.Tests
         {
             TSettings.Tray.minimize_To_Tray = false;
             TSettings.Tray.always_Show_Tray_Icon = false;
+            TSettings.General.Close = false;
             base.Dispose();
         }
 
@@ -115,7 +116,7 @@ namespace MonsterEditor.Tests
         }
 
         [Fact]
-        public void CloseBoxWithCloseToTrayHidesTheWindow()
+        public void CloseBoxWithCloseToTrayHidesTheWindowAndTrayExitEndsWithTheIconHidden()
         {
             Main = new bor_FMain();
             Main.Show();
@@ -125,6 +126,13 @@ namespace MonsterEditor.Tests
             Assert.False(Main.IsDisposed);
             Assert.False(Main.Visible);
             Assert.True(Main.n_ico.Visible);
+
+            // An icon still shown when the window closes keeps the process running under Mono.
+            bool iconAtClose = true;
+            Main.FormClosed += (sender, e) => iconAtClose = Main.n_ico.Visible;
+            Main.cms_ico.Items[3].PerformClick();
+            Assert.True(Main.IsDisposed);
+            Assert.False(iconAtClose);
         }
 
         [Fact]
