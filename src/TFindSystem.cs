@@ -239,10 +239,10 @@ namespace MonsterEditor
                 }
                 else
                 {
-                    // With no match, the stored row and column are set to Count-1, so the next
-                    // backward search starts from the bottom.
+                    // With no match, the stored row is set to Count-1 and the column to 28, where
+                    // the wrap starts, so the next backward search starts from the bottom.
                     if (_FindAll)
-                    { g_ColumnIndex = FileList.Count - 1; g_StartIndex = FileList.Count - 1; }
+                    { g_ColumnIndex = 28; g_StartIndex = FileList.Count - 1; }
                     else g_C_StartIndex = FileList.Count - 1;
                 }
             }
@@ -298,7 +298,7 @@ namespace MonsterEditor
                 {
 
                     if (_FindAll)
-                    { g_ColumnIndex = FileList.Count - 1; g_StartIndex = FileList.Count - 1; }
+                    { g_ColumnIndex = 28; g_StartIndex = FileList.Count - 1; }
                     else g_C_StartIndex = FileList.Count - 1;
                 }
             }

@@ -68,6 +68,9 @@ namespace MonsterEditor.Tests
             Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
             Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7", true));
             Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
+            // After a backward miss the next backward search starts again from the last column.
+            Assert.Equal(2, Next(list, true, 0, "goblin", true)[0]);
+            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
         }
 
         [Fact]
