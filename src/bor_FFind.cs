@@ -523,8 +523,9 @@ namespace MonsterEditor
                 }
 
                 // This resets the stored column choice to "All" but does not update the type
-                // combos; the list selection is reapplied from the stored index.
+                // combos; the new term, now at index 0, is selected in every list.
                 TSettings.Find.FindTypeSelectIndex = 0;
+                TSettings.Find.FindSelectIndex = 0;
                 bor_ChangeFindIndex(TSettings.Find.FindSelectIndex);
             }
         }

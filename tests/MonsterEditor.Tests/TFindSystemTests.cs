@@ -136,6 +136,21 @@ namespace MonsterEditor.Tests
             Assert.Equal(3, Main.dgv_main.CurrentCell.RowIndex);
             Assert.Equal("Orc Archer", Main.FileList[3][2]);
 
+            // A new term typed after an earlier entry was chosen is the one searched for.
+            var next = (Button)find.Controls.Find("b_r_next", true)[0];
+            foreach (string text in new[] { "Orc", "Bull" })
+            {
+                find.cb_r_list.Text = text;
+                next.PerformClick();
+            }
+            find.cb_r_list.SelectedIndex = 1;
+            // As when the user types, no entry stays selected.
+            find.cb_r_list.SelectedIndex = -1;
+            find.cb_r_list.Text = "Goblin";
+            next.PerformClick();
+            Assert.Equal("Goblin", find.cb_r_list.Text);
+            Assert.Equal(4, Main.dgv_main.CurrentCell.RowIndex);
+
             find.Close();
             Assert.True(Main.TSM.Items[8].Enabled);
         }
