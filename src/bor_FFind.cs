@@ -659,7 +659,8 @@ namespace MonsterEditor
             }
 
             // With "All" the loop starts at _ColumnIndex and runs through field 27; it starts at 0
-            // because "All" maps to index 0.
+            // because "All" maps to index 0. As with single Replace, a match is replaced and
+            // counted only where the replacement passes its field's check.
             if (_FindType == false)
             {
                 //Gesamter Columns-Index Durchlauf
@@ -682,7 +683,7 @@ namespace MonsterEditor
                                 {
                                     _String = _String.ToLower();
                                 }
-                                if (_String == _FindText)
+                                if (_String == _FindText && bor_Replace_CheckValue(_ColumnIndex, _ReplaceText))
                                 {
                                     _StringFound++;
                                     _MainForm.dgv_main.Rows[i].Cells[_ColumnIndex + 1].Value = _ReplaceText;
@@ -709,7 +710,7 @@ namespace MonsterEditor
                                 // Partial mode replaces the whole cell value, not only the matched
                                 // substring. Example: finding "10" in "100" with replacement "5"
                                 // leaves "5".
-                                if (_String.Contains(_FindText) == true)
+                                if (_String.Contains(_FindText) == true && bor_Replace_CheckValue(_ColumnIndex, _ReplaceText))
                                 {
                                     _StringFound++;
                                     _MainForm.dgv_main.Rows[i].Cells[_ColumnIndex + 1].Value = _ReplaceText;
@@ -736,7 +737,7 @@ namespace MonsterEditor
                             {
                                 _String = _String.ToLower();
                             }
-                            if (_String == _FindText)
+                            if (_String == _FindText && bor_Replace_CheckValue(_ColumnIndex, _ReplaceText))
                             {
                                 _StringFound++;
                                 _MainForm.dgv_main.Rows[i].Cells[_ColumnIndex + 1].Value = _ReplaceText;
@@ -758,7 +759,7 @@ namespace MonsterEditor
                             {
                                 _String = _String.ToLower();
                             }
-                            if (_String.Contains(_FindText) == true)
+                            if (_String.Contains(_FindText) == true && bor_Replace_CheckValue(_ColumnIndex, _ReplaceText))
                             {
                                 _StringFound++;
                                 _MainForm.dgv_main.Rows[i].Cells[_ColumnIndex + 1].Value = _ReplaceText;
