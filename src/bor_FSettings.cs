@@ -120,15 +120,18 @@ namespace MonsterEditor
         }
 
         /// <summary>
-        /// Apply saves the same way as OK but leaves the dialog open; Apply stays disabled until
-        /// another checkbox changes.
+        /// Apply saves the same way as OK, and likewise not after saved settings are deleted, but
+        /// leaves the dialog open; Apply stays disabled until another checkbox changes.
         /// </summary>
         private void b_apply_Click(object sender, EventArgs e)
         {
             b_apply.Enabled = false;
 
-            bor_ReadData();
-            bor_RegEdit_WriteData();
+            if (_WriteInRegEdit)
+            {
+                bor_ReadData();
+                bor_RegEdit_WriteData();
+            }
 
             Focus();
         }
@@ -299,21 +302,23 @@ namespace MonsterEditor
 
             if (SMB(1, 1, 2, TMessages.SQuestion._ClearRegEdit) == DialogResult.Yes)
             {
-                // From here on OK does not write, and Cancel and Apply are disabled, so OK is the
-                // only button left and it closes without saving.
+                // From here on OK and Apply do not write; Cancel is disabled, and Apply until a
+                // checkbox turns it on again, so OK closes without saving.
                 _WriteInRegEdit = false;
 
                 cb_dss.Enabled = false;
 
-                RegistryKey regKeyAppRoot = null;
+                RegistryKey regKeyAppRoot = null, regKeyApp = null;
 
                 try
                 {
                     regKeyAppRoot = Registry.CurrentUser.OpenSubKey(@"Software\Contoso", true);
 
-                    // DeleteSubKeyTree throws if the key is missing, hence the existence check;
-                    // any exception is ignored, and the other steps still run.
-                    if ((regKeyAppRoot != null) && (regKeyAppRoot.OpenSubKey("MUMonsterEditor") != null)) regKeyAppRoot.DeleteSubKeyTree("MUMonsterEditor");
+                    // DeleteSubKeyTree throws if the key is missing, hence the existence check,
+                    // whose key is closed again; any exception is ignored, and the other steps
+                    // still run.
+                    if (regKeyAppRoot != null) regKeyApp = regKeyAppRoot.OpenSubKey("MUMonsterEditor");
+                    if (regKeyApp != null) { regKeyApp.Close(); regKeyAppRoot.DeleteSubKeyTree("MUMonsterEditor"); }
                 }
                 catch (Exception) { }
                 finally { if (regKeyAppRoot != null) regKeyAppRoot.Close(); }
