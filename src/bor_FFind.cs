@@ -90,7 +90,7 @@ namespace MonsterEditor
             cb_f_mc.Checked = TSettings.Find.MatchCase;
 
             // The pattern is built here, so bor_Replace_CheckValue must not run before Load.
-            bor_Regex = new Regex("[^0-9]");
+            bor_Regex = new Regex("^[0-9]{1,7}\\z");
 
             // Called by hand so the button state fits the loaded text before the user types
             // anything.
@@ -841,9 +841,9 @@ namespace MonsterEditor
             //Nummern
             else
             {
-                // All other fields are numeric: bor_Regex matches any non-digit, so only digit
-                // strings pass. An empty string also passes, and "-5" or "1.5" fail.
-                if (bor_Regex.Match(_Text).Success == false)
+                // All other fields are numeric: bor_Regex matches 1 to 7 digits, the values a file
+                // may hold, so an empty string, "12345678", "-5" or "1.5" fail.
+                if (bor_Regex.Match(_Text).Success == true)
                 {
                     _IsResult = true;
                 }

@@ -151,6 +151,13 @@ namespace MonsterEditor.Tests
             Assert.Equal("Goblin", find.cb_r_list.Text);
             Assert.Equal(4, Main.dgv_main.CurrentCell.RowIndex);
 
+            // A numeric field takes no value that its file could not hold again.
+            find.cb_r_type.SelectedIndex = 5;
+            find.cb_r_list.Text = "100";
+            find.Controls.Find("cb_r_replace_list", true)[0].Text = "";
+            replace.PerformClick();
+            Assert.Equal("100", Main.FileList[4][4]);
+
             find.Close();
             Assert.True(Main.TSM.Items[8].Enabled);
         }
