@@ -14,17 +14,17 @@ namespace MonsterEditor
         private static void Main()
         {
             Mutex theSingleton = null;
-            bool flag = false;
+            bool mutexMissing = false;
             bool createdNew = false;
             try
             {
                 // Opening succeeds only when another process already holds a mutex with this name.
-                // In that case flag stays false and no window is started.
+                // In that case mutexMissing stays false and no window is started.
                 theSingleton = Mutex.OpenExisting("Nwx_MU_MonsterEditor_Identifier");
             }
             catch (WaitHandleCannotBeOpenedException)
             {
-                flag = true;
+                mutexMissing = true;
             }
             catch (UnauthorizedAccessException)
             {
@@ -32,7 +32,7 @@ namespace MonsterEditor
                 // showing anything.
                 return;
             }
-            if (flag)
+            if (mutexMissing)
             {
                 string identity = Environment.UserDomainName + @"\" + Environment.UserName;
                 MutexSecurity mutexSecurity = new MutexSecurity();
