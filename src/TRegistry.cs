@@ -26,7 +26,7 @@ namespace MonsterEditor
         /// </summary>
         public static bool GetValue(int _HKEY, string _KEY, string _Name, out bool _Value, out string gotException)
         {
-            bool flag = true;
+            bool success = true;
             RegistryKey key = null;
             gotException = string.Empty;
             // Default seen by the caller when the read fails. A missing value name is not a
@@ -36,7 +36,7 @@ namespace MonsterEditor
             {
                 switch (_HKEY)
                 {
-                    case 0:
+                    case HKEY.CURRENT_USER:
                         key = Registry.CurrentUser.OpenSubKey(_KEY, true);
                         if (key == null)
                         {
@@ -58,7 +58,7 @@ namespace MonsterEditor
             }
             catch (Exception exception)
             {
-                flag = false;
+                success = false;
                 gotException = exception.Message;
             }
             finally
@@ -69,7 +69,7 @@ namespace MonsterEditor
                     key.Close();
                 }
             }
-            return flag;
+            return success;
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace MonsterEditor
         /// </summary>
         public static bool GetValue(int _HKEY, string _KEY, string _Name, out int _Value, out string gotException)
         {
-            bool flag = true;
+            bool success = true;
             RegistryKey key = null;
             gotException = string.Empty;
             // -1 is only what the caller sees after a failure. A missing value name reads as 0, so
@@ -87,7 +87,7 @@ namespace MonsterEditor
             {
                 switch (_HKEY)
                 {
-                    case 0:
+                    case HKEY.CURRENT_USER:
                         key = Registry.CurrentUser.OpenSubKey(_KEY, true);
                         if (key == null)
                         {
@@ -109,7 +109,7 @@ namespace MonsterEditor
             }
             catch (Exception exception)
             {
-                flag = false;
+                success = false;
                 gotException = exception.Message;
             }
             finally
@@ -119,7 +119,7 @@ namespace MonsterEditor
                     key.Close();
                 }
             }
-            return flag;
+            return success;
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace MonsterEditor
         /// </summary>
         public static bool GetValue(int _HKEY, string _KEY, string _Name, out string _Value, out string gotException)
         {
-            bool flag = true;
+            bool success = true;
             RegistryKey key = null;
             gotException = string.Empty;
             _Value = string.Empty;
@@ -136,7 +136,7 @@ namespace MonsterEditor
             {
                 switch (_HKEY)
                 {
-                    case 0:
+                    case HKEY.CURRENT_USER:
                         key = Registry.CurrentUser.OpenSubKey(_KEY, true);
                         if (key == null)
                         {
@@ -158,7 +158,7 @@ namespace MonsterEditor
             }
             catch (Exception exception)
             {
-                flag = false;
+                success = false;
                 gotException = exception.Message;
             }
             finally
@@ -168,7 +168,7 @@ namespace MonsterEditor
                     key.Close();
                 }
             }
-            return flag;
+            return success;
         }
 
         /// <summary>
@@ -177,14 +177,14 @@ namespace MonsterEditor
         /// </summary>
         public static bool SetValue(int _HKEY, string _KEY, string _Name, int _Value, out string gotException)
         {
-            bool flag = true;
+            bool success = true;
             RegistryKey key = null;
             gotException = string.Empty;
             try
             {
                 switch (_HKEY)
                 {
-                    case 0:
+                    case HKEY.CURRENT_USER:
                         key = Registry.CurrentUser.OpenSubKey(_KEY, true);
                         if (key == null)
                         {
@@ -206,7 +206,7 @@ namespace MonsterEditor
             }
             catch (Exception exception)
             {
-                flag = false;
+                success = false;
                 gotException = exception.Message;
             }
             finally
@@ -216,7 +216,7 @@ namespace MonsterEditor
                     key.Close();
                 }
             }
-            return flag;
+            return success;
         }
 
         /// <summary>
@@ -225,14 +225,14 @@ namespace MonsterEditor
         /// </summary>
         public static bool SetValue(int _HKEY, string _KEY, string _Name, string _Value, out string gotException)
         {
-            bool flag = true;
+            bool success = true;
             RegistryKey key = null;
             gotException = string.Empty;
             try
             {
                 switch (_HKEY)
                 {
-                    case 0:
+                    case HKEY.CURRENT_USER:
                         key = Registry.CurrentUser.OpenSubKey(_KEY, true);
                         if (key == null)
                         {
@@ -254,7 +254,7 @@ namespace MonsterEditor
             }
             catch (Exception exception)
             {
-                flag = false;
+                success = false;
                 gotException = exception.Message;
             }
             finally
@@ -264,7 +264,7 @@ namespace MonsterEditor
                     key.Close();
                 }
             }
-            return flag;
+            return success;
         }
     }
 }
