@@ -183,32 +183,32 @@ namespace MonsterEditor
         /// </summary>
         public void bor_RegEdit_ReadData()
         {
-            int i = 0;
-            string s = string.Empty;
+            int _Value = 0;
+            string _Exception = string.Empty;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ExitDialog", out i, out s);
-            cb_scdoe.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ExitDialog", out _Value, out _Exception);
+            cb_scdoe.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseDialog", out i, out s);
-            cb_scdoc.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseDialog", out _Value, out _Exception);
+            cb_scdoc.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TopMost", out i, out s);
-            cb_topmost.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TopMost", out _Value, out _Exception);
+            cb_topmost.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseToTray", out i, out s);
-            cb_ctt.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseToTray", out _Value, out _Exception);
+            cb_ctt.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_AlwaysShowIconInTray", out i, out s);
-            cb_asti.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_AlwaysShowIconInTray", out _Value, out _Exception);
+            cb_asti.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ShowMessageInTray", out i, out s);
-            cb_sbnit.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ShowMessageInTray", out _Value, out _Exception);
+            cb_sbnit.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_MinimizeToTray", out i, out s);
-            cb_mtt.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_MinimizeToTray", out _Value, out _Exception);
+            cb_mtt.Checked = (_Value == 0) ? false : true;
 
-            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TrayClick", out i, out s);
-            cb_scotito.Checked = (i == 0) ? false : true;
+            TRegistry.GetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TrayClick", out _Value, out _Exception);
+            cb_scotito.Checked = (_Value == 0) ? false : true;
         }
 
         /// <summary>
@@ -217,16 +217,16 @@ namespace MonsterEditor
         /// </summary>
         private void bor_RegEdit_WriteData()
         {
-            string _string = string.Empty;
+            string _Exception = string.Empty;
 
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ExitDialog", Convert.ToInt32(cb_scdoe.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseDialog", Convert.ToInt32(cb_scdoc.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TopMost", Convert.ToInt32(cb_topmost.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseToTray", Convert.ToInt32(cb_ctt.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_AlwaysShowIconInTray", Convert.ToInt32(cb_asti.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ShowMessageInTray", Convert.ToInt32(cb_sbnit.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_MinimizeToTray", Convert.ToInt32(cb_mtt.Checked), out _string);
-            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TrayClick", Convert.ToInt32(cb_scotito.Checked), out _string);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ExitDialog", Convert.ToInt32(cb_scdoe.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseDialog", Convert.ToInt32(cb_scdoc.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TopMost", Convert.ToInt32(cb_topmost.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_CloseToTray", Convert.ToInt32(cb_ctt.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_AlwaysShowIconInTray", Convert.ToInt32(cb_asti.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_ShowMessageInTray", Convert.ToInt32(cb_sbnit.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_MinimizeToTray", Convert.ToInt32(cb_mtt.Checked), out _Exception);
+            TRegistry.SetValue(TRegistry.HKEY.CURRENT_USER, @"Software\Contoso\MUMonsterEditor", "Contoso_MME_TrayClick", Convert.ToInt32(cb_scotito.Checked), out _Exception);
         }
 
         /// <summary>
