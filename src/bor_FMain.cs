@@ -467,8 +467,8 @@ namespace MonsterEditor
         {
             // The dialog undoes this on closing.
             Enabled = false;
-            cms_ico.Items[0].Enabled = false;
-            cms_ico.Items[1].Enabled = false;
+            tsmi_about.Enabled = false;
+            tsmi_settings.Enabled = false;
 
             bor_FSettings _Settings = new bor_FSettings(this);
             _Settings.bor_RegEdit_ReadData();
@@ -480,7 +480,7 @@ namespace MonsterEditor
         {
             // The dialog undoes this on closing.
             Enabled = false;
-            cms_ico.Items[0].Enabled = false;
+            tsmi_about.Enabled = false;
 
             bor_FAbout _About = new bor_FAbout(this);
             bor_PlaceOver(_About);
