@@ -48,7 +48,7 @@ namespace MonsterEditor
                 while (result < 2)
                 {
                     // Rows are scanned inside each column. Only the first column starts at the
-                    // resume row; line 71 resets later columns to row 0.
+                    // resume row; the end of each column resets n to row 0.
                     while ((result < 2) && (m < findColumnMaxCount))
                     {
                         if (_CheckExact)

@@ -112,7 +112,8 @@ namespace MonsterEditor
 
             if (_MainForm != null)
             {
-                // Menu item 8 of the main form is enabled again when this dialog closes.
+                // Toolbar item 8 of the main form, its Find button, is enabled again when this
+                // dialog closes.
                 _MainForm.TSM.Items[8].Enabled = true;
             }
         }
