@@ -83,7 +83,7 @@ namespace MonsterEditor.Tests
         }
     }
 
-    public class FileJobTests : MainFormTest
+    public class FileTests : MainFormTest
     {
         [Fact]
         public void OpenLoadsRowsInFileOrderWithCommentStatus()

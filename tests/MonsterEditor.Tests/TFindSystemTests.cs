@@ -24,7 +24,7 @@ namespace MonsterEditor.Tests
             return list;
         }
 
-        private static int[] Next(List<BoR_FileInfo> list, bool all, int column, string text, bool previous = false)
+        private static int[] Find(List<BoR_FileInfo> list, bool all, int column, string text, bool previous = false)
         {
             int row = 0;
             int result = previous ? TFindSystem.Find_Previous(list, all, false, false, ref column, ref row, text)
@@ -37,22 +37,22 @@ namespace MonsterEditor.Tests
         {
             var list = Rows("Orc", "Bull", "Orc", "Elf");
             // The stored row moves on before the scan, so the first search starts below row 0.
-            Assert.Equal(new[] { 3, 2, 2 }, Next(list, false, 2, "orc"));
-            Assert.Equal(new[] { 3, 0, 2 }, Next(list, false, 2, "orc"));
-            Assert.Equal(new[] { 3, 2, 2 }, Next(list, false, 2, "orc"));
-            Assert.Equal(new[] { 3, 0, 2 }, Next(list, false, 2, "orc", true));
-            Assert.Equal(new[] { 3, 2, 2 }, Next(list, false, 2, "orc", true));
-            Assert.Equal(2, Next(list, false, 2, "goblin")[0]);
+            Assert.Equal(new[] { 3, 2, 2 }, Find(list, false, 2, "orc"));
+            Assert.Equal(new[] { 3, 0, 2 }, Find(list, false, 2, "orc"));
+            Assert.Equal(new[] { 3, 2, 2 }, Find(list, false, 2, "orc"));
+            Assert.Equal(new[] { 3, 0, 2 }, Find(list, false, 2, "orc", true));
+            Assert.Equal(new[] { 3, 2, 2 }, Find(list, false, 2, "orc", true));
+            Assert.Equal(2, Find(list, false, 2, "goblin")[0]);
         }
 
         [Fact]
         public void OneColumnSearchOfAnEmptyListIsAMiss()
         {
             var list = Rows();
-            Assert.Equal(2, Next(list, false, 2, "orc")[0]);
-            Assert.Equal(2, Next(list, false, 2, "orc")[0]);
-            Assert.Equal(2, Next(list, false, 2, "orc", true)[0]);
-            Assert.Equal(2, Next(list, false, 2, "orc", true)[0]);
+            Assert.Equal(2, Find(list, false, 2, "orc")[0]);
+            Assert.Equal(2, Find(list, false, 2, "orc")[0]);
+            Assert.Equal(2, Find(list, false, 2, "orc", true)[0]);
+            Assert.Equal(2, Find(list, false, 2, "orc", true)[0]);
         }
 
         [Fact]
@@ -61,16 +61,16 @@ namespace MonsterEditor.Tests
             var list = Rows("Bull", "Elf");
             list[1][0] = "7";
             list[0][4] = "7";
-            Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7"));
-            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7"));
-            Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7"));
+            Assert.Equal(new[] { 3, 1, 0 }, Find(list, true, 0, "7"));
+            Assert.Equal(new[] { 3, 0, 4 }, Find(list, true, 0, "7"));
+            Assert.Equal(new[] { 3, 1, 0 }, Find(list, true, 0, "7"));
             TFindSystem.Find_NullValues();
-            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
-            Assert.Equal(new[] { 3, 1, 0 }, Next(list, true, 0, "7", true));
-            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
+            Assert.Equal(new[] { 3, 0, 4 }, Find(list, true, 0, "7", true));
+            Assert.Equal(new[] { 3, 1, 0 }, Find(list, true, 0, "7", true));
+            Assert.Equal(new[] { 3, 0, 4 }, Find(list, true, 0, "7", true));
             // After a backward miss the next backward search starts again from the last column.
-            Assert.Equal(2, Next(list, true, 0, "goblin", true)[0]);
-            Assert.Equal(new[] { 3, 0, 4 }, Next(list, true, 0, "7", true));
+            Assert.Equal(2, Find(list, true, 0, "goblin", true)[0]);
+            Assert.Equal(new[] { 3, 0, 4 }, Find(list, true, 0, "7", true));
         }
 
         [Fact]
@@ -98,7 +98,7 @@ namespace MonsterEditor.Tests
         }
     }
 
-    public class FindJobTests : MainFormTest
+    public class FindTests : MainFormTest
     {
         [Fact]
         public void EnterInToolbarFindBoxSelectsTheNextMatch()

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MonsterEditor.Tests
 {
-    public class SettingsJobTests : MainFormTest
+    public class SettingsTests : MainFormTest
     {
         public override void Dispose()
         {
